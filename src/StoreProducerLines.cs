@@ -24,13 +24,13 @@ namespace IposCoreXPO.MELRATRA {
         [Persistent("StoreId"), Association("StoreProducerLinesReferencesStore")]
         public Stores StoreId {
             get { return fStore; }
-            set { SetPropertyValue<Stores>("Store", ref fStore, value); }
+            set { SetPropertyValue<Stores>(nameof(StoreId), ref fStore, value); }
         }
         ProducerLines fProducerLine;
         [Persistent("ProducerLineId"), Association("StoreProducerLinesReferencesProducerLine")]
         public ProducerLines ProducerLineId {
             get { return fProducerLine; }
-            set { SetPropertyValue<ProducerLines>("ProducerLine", ref fProducerLine, value); }
+            set { SetPropertyValue<ProducerLines>(nameof(ProducerLineId), ref fProducerLine, value); }
         }
         public StoreProducerLines(Session session)
             : base(session) {
